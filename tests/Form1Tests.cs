@@ -1,0 +1,39 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using Xunit;
+
+namespace WindowsApplication1.Tests
+{
+  // Windows Forms wants one thread, and xunit runs classes in parallel: the form tests stay in
+  // this one class.
+  public class Form1Tests : IDisposable
+  {
+    private readonly Form1 form;
+
+    public Form1Tests()
+    {
+      My.MySettings.Default.Reset();
+      form = new Form1();
+      form.Show();
+    }
+
+    public void Dispose()
+    {
+      form.Dispose();
+    }
+
+    private string[] Row(int number)
+    {
+      return form.DataGridView1.Rows[number - 1].Cells.Cast<System.Windows.Forms.DataGridViewCell>()
+        .Select(cell => (string)cell.Value).ToArray();
+    }
+
+    [Fact]
+    public void StartFillsTheTableFromTheDefaultInputs()
+    {
+      Assert.Equal(new[] { "1개 짜리", "8,760", "12,000", "-1,240", "-12.40%" }, Row(1));
+      Assert.Equal(Color.Red, form.DataGridView1.Rows[0].Cells[4].Style.ForeColor);
+    }
+  }
+}
