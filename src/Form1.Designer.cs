@@ -132,6 +132,7 @@ namespace WindowsApplication1
       //
       // DataGridView1
       //
+      this.DataGridView1.AllowUserToAddRows = false;
       this.DataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
       this.DataGridView1.Location = new System.Drawing.Point(12, 12);
       this.DataGridView1.Name = "DataGridView1";

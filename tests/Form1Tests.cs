@@ -35,5 +35,14 @@ namespace WindowsApplication1.Tests
       Assert.Equal(new[] { "1개 짜리", "8,760", "12,000", "-1,240", "-12.40%" }, Row(1));
       Assert.Equal(Color.Red, form.DataGridView1.Rows[0].Cells[4].Style.ForeColor);
     }
+
+    [Fact]
+    public void TableHoldsTheTenthBundleAndShowsAPositiveMarginGreen()
+    {
+      Assert.Equal(new[] { "10개 짜리", "876", "12,000", "-91,240", "-91.24%" }, Row(10));
+      form.TextBox3.Text = "5000";
+      Assert.Equal(new[] { "1개 짜리", "8,760", "12,000", "3,760", "75.20%" }, Row(1));
+      Assert.Equal(Color.Green, form.DataGridView1.Rows[0].Cells[4].Style.ForeColor);
+    }
   }
 }
