@@ -43,7 +43,9 @@ namespace WindowsApplication1
       this.RadioButton_Seller.CheckedChanged += new System.EventHandler(this.RadioButton_Seller_CheckedChanged_1);
       this.GroupBox2 = new System.Windows.Forms.GroupBox();
       this.txtDeliveryCustomer = new System.Windows.Forms.TextBox();
+      this.txtDeliveryCustomer.TextChanged += new System.EventHandler(this.txtDeliveryCustomer_TextChanged);
       this.txtDeliverySeller = new System.Windows.Forms.TextBox();
+      this.txtDeliverySeller.TextChanged += new System.EventHandler(this.txtDeliverySeller_TextChanged);
       this.Label7 = new System.Windows.Forms.Label();
       this.Label3 = new System.Windows.Forms.Label();
       this.chkWindowForm = new System.Windows.Forms.CheckBox();

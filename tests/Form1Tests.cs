@@ -44,5 +44,15 @@ namespace WindowsApplication1.Tests
       Assert.Equal(new[] { "1개 짜리", "8,760", "12,000", "3,760", "75.20%" }, Row(1));
       Assert.Equal(Color.Green, form.DataGridView1.Rows[0].Cells[4].Style.ForeColor);
     }
+
+    [Fact]
+    public void EditingACourierFeeRecalculatesTheTable()
+    {
+      form.txtDeliverySeller.Text = "3000";
+      Assert.Equal("7,560", Row(1)[1]);
+      form.RadioButton_Customer.Checked = true;
+      form.txtDeliveryCustomer.Text = "2000";
+      Assert.Equal("9,560", Row(1)[1]);
+    }
   }
 }
