@@ -24,8 +24,9 @@ namespace WindowsApplication1
       My.MySettingsProperty.Settings.DeliverySeller = txtDeliverySeller.Text;
       My.MySettingsProperty.Settings.Rate = txtCommission.Text;
       My.MySettingsProperty.Settings.SellPrice = txtSellPrice.Text;
-      My.MySettingsProperty.Settings.DeliverySeller = txtDeliverySeller.Text;
+      My.MySettingsProperty.Settings.DeliveryCustomer = txtDeliveryCustomer.Text;
       My.MySettingsProperty.Settings.RadioButton_Seller = RadioButton_Seller.Checked;
+      My.MySettingsProperty.Settings.chkWindowForm = chkWindowForm.Checked;
     }
 
     private void Form1_Load(object sender, EventArgs e)

@@ -54,5 +54,24 @@ namespace WindowsApplication1.Tests
       form.txtDeliveryCustomer.Text = "2000";
       Assert.Equal("9,560", Row(1)[1]);
     }
+
+    [Fact]
+    public void ClosingRemembersTheInputsForTheNextStart()
+    {
+      form.txtCommission.Text = "10";
+      form.txtSellPrice.Text = "15000";
+      form.txtDeliverySeller.Text = "3000";
+      form.txtDeliveryCustomer.Text = "2000";
+      form.RadioButton_Customer.Checked = true;
+      form.chkWindowForm.Checked = true;
+      form.Close();
+      using (var next = new Form1())
+      {
+        next.Show();
+        Assert.Equal(new[] { "10", "15000", "3000", "2000" }, new[] { next.txtCommission.Text, next.txtSellPrice.Text, next.txtDeliverySeller.Text, next.txtDeliveryCustomer.Text });
+        Assert.True(next.RadioButton_Customer.Checked);
+        Assert.True(next.TopMost);
+      }
+    }
   }
 }
