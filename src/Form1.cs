@@ -138,7 +138,8 @@ namespace WindowsApplication1
           pscore = (tempResult / Val(TextBox3.Text)) * 10000;
           pscore = Math.Round(pscore / i, 0);
           pscore = pscore / 100;
-          DataGridView1.Rows[i - 1].Cells[4].Value = Format(Val(pscore.ToString()) / 100, "0.00%");
+          // With no purchase cost the margin has no value, so its cell stays empty.
+          DataGridView1.Rows[i - 1].Cells[4].Value = Val(TextBox3.Text) == 0 ? "" : Format(Val(pscore.ToString()) / 100, "0.00%");
           // A negative margin turns the cell red, and zero or more turns it green.
           if (pscore >= 0)
           {
