@@ -115,8 +115,6 @@ namespace WindowsApplication1
         Total = (int)Math.Round(Total + Val(txtDeliveryCustomer.Text) - Val(txtDeliverySeller.Text));
       }
 
-      int intTotal = Convert.ToInt32(Math.Round((decimal)Total, 0));
-      string strTotal = Format(intTotal, "##,###");
       for (i = 1; i <= 10; i++)
       {
         // This method also runs from the Load handler, before the form is created. The guard
@@ -126,7 +124,7 @@ namespace WindowsApplication1
           DataGridView1.Rows[i - 1].Cells[0].Value = i + "개 짜리";
           // Break-even unit cost for a bundle of i units is the net divided by i. For example,
           // 8760 / 2 gives 4380.
-          DataGridView1.Rows[i - 1].Cells[1].Value = Format((double)intTotal / i, "##,###");
+          DataGridView1.Rows[i - 1].Cells[1].Value = Format((double)Total / i, "##,###");
           int tempPrice = (int)Math.Round(Val(txtSellPrice.Text));
           DataGridView1.Rows[i - 1].Cells[2].Value = Format(tempPrice, "##,###");
           // Profit for the bundle is the net minus i units at the purchase cost in TextBox3. For
