@@ -137,7 +137,7 @@ namespace WindowsApplication1
           pscore = Math.Round(pscore / i, 0);
           pscore = pscore / 100;
           // With no purchase cost the margin has no value, so its cell stays empty.
-          DataGridView1.Rows[i - 1].Cells[4].Value = Val(TextBox3.Text) == 0 ? "" : Format(Val(pscore.ToString()) / 100, "0.00%");
+          DataGridView1.Rows[i - 1].Cells[4].Value = Val(TextBox3.Text) == 0 ? "" : Format(pscore / 100, "0.00%");
           // A negative margin turns the cell red, and zero or more turns it green.
           if (pscore >= 0)
           {
