@@ -10,8 +10,6 @@ namespace WindowsApplication1
 {
   public partial class Form1 : Form
   {
-    private int tempDeliveryFee;
-
     public Form1()
     {
       FormClosing += Form1_FormClosing;
@@ -48,8 +46,6 @@ namespace WindowsApplication1
         RadioButton_Customer.Checked = true;
       }
 
-      // Val reads the leading number in the text and yields 0 when there is none.
-      tempDeliveryFee = (int)Math.Round(Val(My.MySettingsProperty.Settings.DeliverySeller));
       txtSellPrice_TextChanged(sender, e);
       DataGridView1.RowCount = 10;
       DataGridView1.ColumnCount = 5;
