@@ -113,8 +113,8 @@ namespace WindowsApplication1
 
       for (i = 1; i <= 10; i++)
       {
-        // This method also runs from the Load handler, before the form is created. The guard
-        // leaves the cells unfilled until then.
+        // This method also runs as InitializeComponent sets the designer's texts, before the form
+        // is created. The guard leaves the cells unfilled until then.
         if (Created)
         {
           DataGridView1.Rows[i - 1].Cells[0].Value = i + "개 짜리";
